@@ -71,7 +71,7 @@ namespace Juspay_AutoDebit
         public bool refunded { get; set; }
         public int amount_refunded { get; set; }
         public int effective_amount { get; set; }
-        public Mandate mandate { get; set; }
+        public Mandate_1 mandate { get; set; }
         /// <summary>
         /// Typed as object so any JSON token, string, number or null, deserializes without error.
         /// Callers must check the runtime type before using it.
@@ -275,6 +275,15 @@ namespace Juspay_AutoDebit
         public string merchant_id { get; set; }
         public string mandate_id { get; set; }
         public string format { get; set; }
+    }
+    /// <summary>
+    /// Order block of the debit against a mandate. amount is a string so "1.00" goes out as written.
+    /// </summary>
+    public class Order
+    {
+        public string order_id { get; set; }
+        public string amount { get; set; }
+        public string customer_id { get; set; }
     }
     /// <summary>
     /// This service's own reply to its caller, combining the debit status with the issued policy
@@ -494,6 +503,12 @@ namespace Juspay_AutoDebit
 
 
     public class PartyDetail
+    {
+        public Attributes attributes { get; set; }
+        public List<MultiSetAttribute> multiSetAttribute { get; set; }
+    }
+
+    public class ContactDetail
     {
         public Attributes attributes { get; set; }
         public List<MultiSetAttribute> multiSetAttribute { get; set; }
