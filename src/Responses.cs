@@ -84,11 +84,7 @@ namespace Juspay_AutoDebit
         public TxnDetail_1 txn_detail { get; set; }
         public PaymentGatewayResponse_1 payment_gateway_response { get; set; }
         public int gateway_id { get; set; }
-        /// <summary>
-        /// Newtonsoft.Json maps by property name, so this binds only to a JSON key spelled
-        /// "Metadata_1", ignoring case.
-        /// </summary>
-        public Metadata_1 Metadata_1 { get; set; }
+        public Metadata_1 metadata { get; set; }
         public string gateway_reference_id { get; set; }
         public List<object> offers { get; set; }
         public int maximum_eligible_refund_amount { get; set; }
@@ -114,11 +110,7 @@ namespace Juspay_AutoDebit
         public object offer_deduction_amount { get; set; }
         public int gateway_id { get; set; }
         public string currency { get; set; }
-        /// <summary>
-        /// Binds only to a JSON key spelled "Metadata_1", ignoring case; any other key leaves this
-        /// null.
-        /// </summary>
-        public Metadata_1 Metadata_1 { get; set; }
+        public Metadata_1 metadata { get; set; }
         public bool express_checkout { get; set; }
         public bool redirect { get; set; }
         public string txn_uuid { get; set; }

@@ -13,9 +13,10 @@ namespace Juspay_AutoDebit.Tests
             var json = @"{""order_id"":""o1"",""status"":""CHARGED"",""amount"":2,
                 ""card"":{""last_four_digits"":""1111"",""using_token"":true},
                 ""mandate"":{""mandate_id"":""m1"",""max_amount"":5000.5,""revokable_by_customer"":true},
-                ""txn_detail"":{""txn_id"":""t1""},
+                ""txn_detail"":{""txn_id"":""t1"",""metadata"":{""payment_channel"":""WEB""}},
                 ""payment_gateway_response"":{""rrn"":""r1""},
-                ""payment_links"":{""web"":""https://pay/o1""}}";
+                ""payment_links"":{""web"":""https://pay/o1""},
+                ""metadata"":{""webhook_url"":""https://hook"",""payment_links"":{""web"":""https://meta/o1""}}}";
 
             var resp = JsonConvert.DeserializeObject<GetOrderResp>(json);
 
@@ -27,8 +28,11 @@ namespace Juspay_AutoDebit.Tests
             Assert.Equal(5000.5, resp.mandate.max_amount);
             Assert.True(resp.mandate.revokable_by_customer);
             Assert.Equal("t1", resp.txn_detail.txn_id);
+            Assert.Equal("WEB", resp.txn_detail.metadata.payment_channel);
             Assert.Equal("r1", resp.payment_gateway_response.rrn);
             Assert.Equal("https://pay/o1", resp.payment_links.web);
+            Assert.Equal("https://hook", resp.metadata.webhook_url);
+            Assert.Equal("https://meta/o1", resp.metadata.payment_links.web);
         }
 
         [Fact]
