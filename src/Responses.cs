@@ -486,11 +486,7 @@ namespace Juspay_AutoDebit
     public class MultiSetAttribute
     {
         public string setNo { get; set; }
-        /// <summary>
-        /// Elements are typed as System.Attribute, which is abstract. A non-empty array under this
-        /// key cannot be deserialized into it.
-        /// </summary>
-        public List<System.Attribute> attributes { get; set; }
+        public List<Attributes> attributes { get; set; }
     }
 
 

@@ -99,7 +99,8 @@ namespace Juspay_AutoDebit.Tests
                 ""pemiumDetails"":{""premiumDetails"":[{""name"":""total"",""value"":""100""}]},
                 ""members"":[{""firstName"":""Asha"",
                     ""contactDetails"":[{""attributes"":{""attributeName"":""mobile"",""attributeValue"":""999""}}],
-                    ""partyDetails"":[{""attributes"":{""attributeName"":""height"",""attributeValue"":170}}]}],
+                    ""partyDetails"":[{""attributes"":{""attributeName"":""height"",""attributeValue"":170},
+                        ""multiSetAttribute"":[{""setNo"":""1"",""attributes"":[{""attributeName"":""nomineeName"",""attributeValue"":""Asha""}]}]}]}],
                 ""response"":{""responseCode"":""200""}}";
 
             var resp = JsonConvert.DeserializeObject<SavePropResp>(json);
@@ -110,6 +111,10 @@ namespace Juspay_AutoDebit.Tests
             Assert.Equal("mobile", member.contactDetails[0].attributes.attributeName);
             Assert.Equal("999", member.contactDetails[0].attributes.attributeValue);
             Assert.Equal("height", member.partyDetails[0].attributes.attributeName);
+            var set = member.partyDetails[0].multiSetAttribute[0];
+            Assert.Equal("1", set.setNo);
+            Assert.Equal("nomineeName", set.attributes[0].attributeName);
+            Assert.Equal("Asha", set.attributes[0].attributeValue);
             Assert.Equal("200", resp.response.responseCode);
         }
 
