@@ -43,10 +43,9 @@ namespace Juspay_AutoDebit
         public string id { get; set; }
         public string merchant_id { get; set; }
         /// <summary>
-        /// Declared as int, so the gateway must send a whole number here for deserialization to
-        /// succeed.
+        /// Declared as double, like max_amount in Mandate_1, so fractional amounts bind.
         /// </summary>
-        public int amount { get; set; }
+        public double amount { get; set; }
         public string currency { get; set; }
         public string order_id { get; set; }
         public string date_created { get; set; }
@@ -69,8 +68,8 @@ namespace Juspay_AutoDebit
         public Card card { get; set; }
         public string payment_method { get; set; }
         public bool refunded { get; set; }
-        public int amount_refunded { get; set; }
-        public int effective_amount { get; set; }
+        public double amount_refunded { get; set; }
+        public double effective_amount { get; set; }
         public Mandate_1 mandate { get; set; }
         /// <summary>
         /// Typed as object so any JSON token, string, number or null, deserializes without error.
@@ -87,11 +86,11 @@ namespace Juspay_AutoDebit
         public Metadata_1 metadata { get; set; }
         public string gateway_reference_id { get; set; }
         public List<object> offers { get; set; }
-        public int maximum_eligible_refund_amount { get; set; }
+        public double maximum_eligible_refund_amount { get; set; }
         /// <summary>
-        /// Declared as int, like the other amount fields, so only whole numbers bind.
+        /// Declared as double, like the other amount fields, so fractional amounts bind.
         /// </summary>
-        public int amount_debited { get; set; }
+        public double amount_debited { get; set; }
         public object resp_category { get; set; }
     }
     /// <summary>
@@ -103,10 +102,10 @@ namespace Juspay_AutoDebit
         public string order_id { get; set; }
         public string status { get; set; }
         public object error_code { get; set; }
-        public int net_amount { get; set; }
+        public double net_amount { get; set; }
         public object surcharge_amount { get; set; }
         public object tax_amount { get; set; }
-        public int txn_amount { get; set; }
+        public double txn_amount { get; set; }
         public object offer_deduction_amount { get; set; }
         public int gateway_id { get; set; }
         public string currency { get; set; }

@@ -10,10 +10,10 @@ namespace Juspay_AutoDebit.Tests
         [Fact]
         public void OrderStatusReplyIsRead()
         {
-            var json = @"{""order_id"":""o1"",""status"":""CHARGED"",""amount"":2,
+            var json = @"{""order_id"":""o1"",""status"":""CHARGED"",""amount"":2.5,
                 ""card"":{""last_four_digits"":""1111"",""using_token"":true},
                 ""mandate"":{""mandate_id"":""m1"",""max_amount"":5000.5,""revokable_by_customer"":true},
-                ""txn_detail"":{""txn_id"":""t1"",""metadata"":{""payment_channel"":""WEB""}},
+                ""txn_detail"":{""txn_id"":""t1"",""txn_amount"":2.5,""metadata"":{""payment_channel"":""WEB""}},
                 ""payment_gateway_response"":{""rrn"":""r1""},
                 ""payment_links"":{""web"":""https://pay/o1""},
                 ""metadata"":{""webhook_url"":""https://hook"",""payment_links"":{""web"":""https://meta/o1""}}}";
@@ -21,13 +21,14 @@ namespace Juspay_AutoDebit.Tests
             var resp = JsonConvert.DeserializeObject<GetOrderResp>(json);
 
             Assert.Equal("o1", resp.order_id);
-            Assert.Equal(2, resp.amount);
+            Assert.Equal(2.5, resp.amount);
             Assert.Equal("1111", resp.card.last_four_digits);
             Assert.True(resp.card.using_token);
             Assert.Equal("m1", resp.mandate.mandate_id);
             Assert.Equal(5000.5, resp.mandate.max_amount);
             Assert.True(resp.mandate.revokable_by_customer);
             Assert.Equal("t1", resp.txn_detail.txn_id);
+            Assert.Equal(2.5, resp.txn_detail.txn_amount);
             Assert.Equal("WEB", resp.txn_detail.metadata.payment_channel);
             Assert.Equal("r1", resp.payment_gateway_response.rrn);
             Assert.Equal("https://pay/o1", resp.payment_links.web);
